@@ -26,7 +26,7 @@ internal sealed class _SmallBasicProgram {
                 squares = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Shapes.AddRectangle(sides, sides), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(squares, a), b), squares, a);
                 // Positions start one side-length in, since a and b start at 1: column 10 puts a
                 // square's left edge at 10 * 50 = 500 and its right edge at 550.
-                Microsoft.SmallBasic.Library.Shapes.Move(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(squares, a), b), (Microsoft.SmallBasic.Library.Primitive)a * sides, (Microsoft.SmallBasic.Library.Primitive)b * sides);
+                Microsoft.SmallBasic.Library.Shapes.Move(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(squares, a), b), a * sides, b * sides);
                 b += (Microsoft.SmallBasic.Library.Primitive)1d;
             }
             a += (Microsoft.SmallBasic.Library.Primitive)1d;
